@@ -10,8 +10,8 @@ namespace FrameProcessor
     {
         IFrameFilter CreateRotationFilter(IRotationSettings rotationSettings);
         IFrameFilter CreateTextOverlayFilter(ITextLabelSettings textLabel);
-        IFrameFilter CreateImageOverlayFilterUsingImageMagick(IImageLabelSettings IImageLabelSettings);
-        IFrameFilter CreateImageOverlayFilterUsingDrawImage(IImageLabelSettings IImageLabelSettings);
+        IFrameFilter CreateImageOverlayFilterUsingImageMagick(IImageLabelSettings imageLabel);
+        IFrameFilter CreateImageOverlayFilterUsingDrawImage(IImageLabelSettings imageLabel);
         IFrameFilter CreateDateTimeOverlayFilter(IDateTimeLabelSettings dateTimeLabel);
         /// <summary>
         /// The mask filter alone takes separate X and Y scale factors.
